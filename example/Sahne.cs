@@ -73,13 +73,13 @@ public static class Sahne
     // written in its language, then one Update to all.
     public static void Baslat(Dictionary<string, GameObject> n)
     {
-        foreach (GameObject nesne in n.Values) nesne.SendMessage("Start");
-        Guncelle(n);
+        Gonder(n, "Start");
+        Gonder(n, "Update");
     }
 
-    static void Guncelle(Dictionary<string, GameObject> n)
+    static void Gonder(Dictionary<string, GameObject> n, string mesaj)
     {
-        foreach (GameObject nesne in n.Values) nesne.SendMessage("Update");
+        foreach (GameObject nesne in n.Values) nesne.SendMessage(mesaj);
     }
 
     // An object's name clicks it, Ses=0.4 moves the volume slider; one Update follows.
@@ -92,7 +92,7 @@ public static class Sahne
             n[eylem].SendMessage("OnClick");
         else
             return false;
-        Guncelle(n);
+        Gonder(n, "Update");
         return true;
     }
 
