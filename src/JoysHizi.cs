@@ -14,7 +14,7 @@ void Start()
   {
     // On the first run the speed defaults to 30.
     PlayerPrefs.SetInt("MGHizi", 30);
-	MGHizi.value = false;
+	MGHizi.value = true;
   }
 
   if(PlayerPrefs.HasKey("MGHizi"))

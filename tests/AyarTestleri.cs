@@ -68,13 +68,11 @@ public class AyarTestleri
     {
         var n = IlkBaslat();
         UIToggle toggle = n["Joystick"].GetComponent<UIToggle>();
-        Assert.Equal(30, PlayerPrefs.GetInt("MGHizi"));
-        Sahne.Uygula(n, "Joystick");
         Assert.Equal((true, 30), (toggle.value, PlayerPrefs.GetInt("MGHizi")));
         Sahne.Uygula(n, "Joystick");
         Assert.Equal((false, 50), (toggle.value, PlayerPrefs.GetInt("MGHizi")));
         Sahne.Uygula(n, "Joystick");
-        Assert.Equal(30, PlayerPrefs.GetInt("MGHizi"));
+        Assert.Equal((true, 30), (toggle.value, PlayerPrefs.GetInt("MGHizi")));
     }
 
     [Fact]
