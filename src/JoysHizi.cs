@@ -9,12 +9,12 @@ public int mghiz;
 
 void Start()
 {
-  UIToggle MGHizi = GetComponent<UIToggle>();
+  UIToggle OyunHizi = GetComponent<UIToggle>();
   if(!PlayerPrefs.HasKey("MGHizi"))
   {
     // On the first run the speed defaults to 30.
     PlayerPrefs.SetInt("MGHizi", 30);
-	MGHizi.value = true;
+	OyunHizi.value = true;
   }
 
   if(PlayerPrefs.HasKey("MGHizi"))
@@ -22,7 +22,7 @@ void Start()
    mghiz = PlayerPrefs.GetInt("MGHizi");
    if(mghiz == 50)
    {
-	MGHizi.value = false;
+	OyunHizi.value = false;
    }
   }
    PlayerPrefs.Save();
