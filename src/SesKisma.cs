@@ -24,11 +24,11 @@ public class SesKisma : MonoBehaviour {
 	        // The slider value is set before the handler is added, so starting up doesn't save the
 	        // volume again.
 	        MyScrollBar.value = AudioListener.volume;
-	        EventDelegate.Add(MyScrollBar.onChange, OnToggleChange);
+	        EventDelegate.Add(MyScrollBar.onChange, OnSliderChange);
 	}
 
 
-	void OnToggleChange () 
+	void OnSliderChange () 
 	{
 
 	   // The slider's 0 to 1 range maps directly to AudioListener.volume.
